@@ -39,7 +39,6 @@ namespace Karitori
                 myConnection.Open();
 
                 OleDbCommand cmDel = new OleDbCommand("DELETE FROM ZentaiAlert", myConnection);
-                cmDel.ExecuteNonQuery();
 
                 OleDbCommand cm = new OleDbCommand("INSERT INTO ZentaiAlert VALUES(@alertNewSu,@alertUsedSu,@alertAllSu,@amazonAlertKbn,@getCondition,@ShippingFlg)", myConnection);
 
@@ -107,6 +106,7 @@ namespace Karitori
 
                 }
 
+                cmDel.ExecuteNonQuery();
                 cm.ExecuteNonQuery();
                 myConnection.Close();
 
@@ -131,7 +131,6 @@ namespace Karitori
                 myConnection.Open();
 
                 OleDbCommand cmDel = new OleDbCommand("DELETE FROM Mail", myConnection);
-                cmDel.ExecuteNonQuery();
 
                 OleDbCommand cm = new OleDbCommand("INSERT INTO Mail VALUES(@mail,@cnt,@alertFlg)", myConnection);
 
@@ -162,6 +161,7 @@ namespace Karitori
                     Karitori.Properties.Settings.Default.alertFlg = "0";
 
                 }
+                cmDel.ExecuteNonQuery();
                 cm.ExecuteNonQuery();
                 myConnection.Close();
 

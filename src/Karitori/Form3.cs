@@ -228,7 +228,6 @@ namespace Karitori
                 System.Data.OleDb.OleDbParameter delAsin = cmd2.Parameters.Add("@asin", System.Data.OleDb.OleDbType.VarChar, 10);
                 delAsin.Value = this.textBoxAsin.Text;
 
-                cmd2.ExecuteNonQuery();
 
 
                 cmd3 = new System.Data.OleDb.OleDbCommand("INSERT INTO kobetuAlert VALUES(@asin,@newBuyPrice,@usedBuyPrice,@newFbaSaPrice,@usedFbaSaPrice,@kairiSaPrice12,@newBuyPriceFlg,@usedBuyPriceFlg,@newFbaSaPriceFlg,@usedFbaSaPriceFlg,@kairiSaPrice12Flg)", cn);
@@ -302,6 +301,7 @@ namespace Karitori
                     ins11.Value = "0";
                 }
 
+                cmd2.ExecuteNonQuery();
                 cmd3.ExecuteNonQuery();
 
                 cn.Close();

@@ -242,8 +242,14 @@ namespace Karitori.Tests
         }
 
         [Fact]
-        public void OkWithAnEmptyNumberFieldEndsInTheNotice()
+        public void OkWithAnEmptyNumberFieldEndsInTheNoticeAndKeepsTheSavedRow()
         {
+            Start(form =>
+            {
+                Set(form, "textBoxAlertNewSu", "3");
+                Set(form, "textBoxAlertCnt", "30");
+                Ok(form);
+            });
             Start(form =>
             {
                 Set(form, "textBoxAlertNewSu", "");
@@ -253,11 +259,26 @@ namespace Karitori.Tests
 
             Start(form =>
             {
+                Assert.Equal("3", Find<TextBox>(form, "textBoxAlertNewSu").Text);
+                Set(form, "textBoxAlertCnt", "");
+                Ok(form);
+            });
+            Assert.Equal(new[] { "通知 addAsin" }, boxes);
+            Start(form => Assert.Equal("30", Find<TextBox>(form, "textBoxAlertCnt").Text));
+
+            Start(form =>
+            {
                 Check(form, "checkBoxNewBuyPrice", true);
+                Set(form, "textBoxNewBuyPrice", "1500");
+                Ok(form);
+            }, "Form3", "B000000001");
+            Start(form =>
+            {
                 Set(form, "textBoxNewBuyPrice", "");
                 Ok(form);
             }, "Form3", "B000000001");
             Assert.Equal(new[] { "通知 addAsin" }, boxes);
+            Start(form => Assert.Equal("1500", Find<TextBox>(form, "textBoxNewBuyPrice").Text), "Form3", "B000000001");
         }
     }
 }
