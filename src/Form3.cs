@@ -7,7 +7,7 @@ namespace Karitori
     public partial class Form3 : Form
     {
         // データベース名
-        private const string todayMdb = @"\karitori.mdb";
+        private const string karitoriMdb = @"\karitori.mdb";
 
         private string filePath = System.IO.Path.GetDirectoryName(
     System.Reflection.Assembly.GetExecutingAssembly().Location);
@@ -133,7 +133,7 @@ namespace Karitori
 
             System.Data.OleDb.OleDbConnection cn = new System.Data.OleDb.OleDbConnection();
             cn.ConnectionString =
-            @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + @"\karitori.mdb;" +
+            @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + karitoriMdb + ";" +
             @"Persist Security Info=False;User ID=Admin;" +
             "Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
 
@@ -190,7 +190,7 @@ namespace Karitori
 
             System.Data.OleDb.OleDbConnection cn = new System.Data.OleDb.OleDbConnection();
             cn.ConnectionString =
-            @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + @"\karitori.mdb;" +
+            @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + karitoriMdb + ";" +
             @"Persist Security Info=False;User ID=Admin;" +
             "Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
 

@@ -12,7 +12,7 @@ namespace Karitori
 {
     public partial class Form4 : Form
     {
-        private const string todayMdb = @"\karitori.mdb";
+        private const string karitoriMdb = @"\karitori.mdb";
         string filePath = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
         public Form4()
         {
@@ -32,7 +32,7 @@ namespace Karitori
             OleDbConnection myConnection = new OleDbConnection();
 
             myConnection.ConnectionString =
-                    @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + todayMdb +
+                    @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + karitoriMdb +
                     @";Persist Security Info=False;User ID=Admin;Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
             try
             {
@@ -123,7 +123,7 @@ namespace Karitori
             OleDbConnection myConnection = new OleDbConnection();
 
             myConnection.ConnectionString =
-                    @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + todayMdb +
+                    @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + karitoriMdb +
                     @";Persist Security Info=False;User ID=Admin;Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
 
             try
@@ -335,7 +335,7 @@ namespace Karitori
             OleDbConnection myConnection = new OleDbConnection();
 
             myConnection.ConnectionString =
-                @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + todayMdb +
+                @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + karitoriMdb +
                 @";Persist Security Info=False;User ID=Admin;Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
 
             try
@@ -377,7 +377,7 @@ namespace Karitori
             OleDbConnection myConnection = new OleDbConnection();
 
             myConnection.ConnectionString =
-                @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + todayMdb +
+                @"Provider=Microsoft.Jet.OLEDB.4.0;Data Source=" + filePath + karitoriMdb +
                 @";Persist Security Info=False;User ID=Admin;Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
 
             try
