@@ -70,7 +70,7 @@ namespace Karitori
             this.textBoxAlertNewSu.Name = "textBoxAlertNewSu";
             this.textBoxAlertNewSu.Size = new System.Drawing.Size(100, 19);
             this.textBoxAlertNewSu.TabIndex = 23;
-            this.textBoxAlertNewSu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxNew_KeyPress);
+            this.textBoxAlertNewSu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxAlertNewSu_KeyPress);
             // 
             // label1
             // 
@@ -96,7 +96,7 @@ namespace Karitori
             this.textBoxAlertUsedSu.Name = "textBoxAlertUsedSu";
             this.textBoxAlertUsedSu.Size = new System.Drawing.Size(100, 19);
             this.textBoxAlertUsedSu.TabIndex = 25;
-            this.textBoxAlertUsedSu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox1_KeyPress);
+            this.textBoxAlertUsedSu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxAlertUsedSu_KeyPress);
             // 
             // label3
             // 
@@ -131,7 +131,7 @@ namespace Karitori
             this.textBoxAlertAllSu.Name = "textBoxAlertAllSu";
             this.textBoxAlertAllSu.Size = new System.Drawing.Size(100, 19);
             this.textBoxAlertAllSu.TabIndex = 29;
-            this.textBoxAlertAllSu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBox2_KeyPress);
+            this.textBoxAlertAllSu.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.textBoxAlertAllSu_KeyPress);
             // 
             // label6
             // 

@@ -174,7 +174,7 @@ namespace Karitori
 
         }
 
-        private void textBoxNew_KeyPress(object sender, KeyPressEventArgs e)
+        private void textBoxAlertNewSu_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 数字キーの入力のみを有効にする
             if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8)
@@ -186,7 +186,7 @@ namespace Karitori
             }
         }
 
-        private void textBox1_KeyPress(object sender, KeyPressEventArgs e)
+        private void textBoxAlertUsedSu_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 数字キーの入力のみを有効にする
             if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8)
@@ -198,7 +198,7 @@ namespace Karitori
             }
         }
 
-        private void textBox2_KeyPress(object sender, KeyPressEventArgs e)
+        private void textBoxAlertAllSu_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 数字キーの入力のみを有効にする
             if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8)
