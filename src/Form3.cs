@@ -182,10 +182,10 @@ namespace Karitori
 
         private void buttonOk_Click(object sender, EventArgs e)
         {
-            inserkobetuAlert();
+            insertkobetuAlert();
         }
 
-        private void inserkobetuAlert()
+        private void insertkobetuAlert()
         {
 
             System.Data.OleDb.OleDbConnection cn = new System.Data.OleDb.OleDbConnection();
