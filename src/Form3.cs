@@ -143,8 +143,8 @@ namespace Karitori
 
                 System.Data.OleDb.OleDbCommand cmd = new System.Data.OleDb.OleDbCommand("SELECT * FROM kobetuAlert WHERE asin = @asin", cn);
 
-                System.Data.OleDb.OleDbParameter wkAsin1 = cmd.Parameters.Add("@asin", System.Data.OleDb.OleDbType.WChar, 10);
-                wkAsin1.Value = wkAsin;
+                System.Data.OleDb.OleDbParameter asin = cmd.Parameters.Add("@asin", System.Data.OleDb.OleDbType.WChar, 10);
+                asin.Value = wkAsin;
 
                 System.Data.OleDb.OleDbDataReader dr = cmd.ExecuteReader();
 
@@ -194,10 +194,10 @@ namespace Karitori
             @"Persist Security Info=False;User ID=Admin;" +
             "Jet OLEDB:Database Password=YOUR_DB_PASSWORD";
 
-            System.Data.OleDb.OleDbCommand cmd2;
-            System.Data.OleDb.OleDbCommand cmd3;
-            System.Data.OleDb.OleDbCommand cmd4;
-            System.Data.OleDb.OleDbCommand cmd5;
+            System.Data.OleDb.OleDbCommand cmdDelAlert;
+            System.Data.OleDb.OleDbCommand cmdInsAlert;
+            System.Data.OleDb.OleDbCommand cmdSelAsin;
+            System.Data.OleDb.OleDbCommand cmdInsAsin;
 
             System.Data.OleDb.OleDbDataReader drAsin;
 
@@ -205,104 +205,104 @@ namespace Karitori
             {
                 cn.Open();
 
-                cmd4 = new System.Data.OleDb.OleDbCommand("SELECT asin FROM Asin WHERE asin = @asin", cn);
+                cmdSelAsin = new System.Data.OleDb.OleDbCommand("SELECT asin FROM Asin WHERE asin = @asin", cn);
 
-                System.Data.OleDb.OleDbParameter selAsin = cmd4.Parameters.Add("@asin", System.Data.OleDb.OleDbType.VarChar, 10);
+                System.Data.OleDb.OleDbParameter selAsin = cmdSelAsin.Parameters.Add("@asin", System.Data.OleDb.OleDbType.VarChar, 10);
                 selAsin.Value = this.textBoxAsin.Text;
 
-                drAsin = cmd4.ExecuteReader();
+                drAsin = cmdSelAsin.ExecuteReader();
 
                 if (drAsin.HasRows)
                 {
                 }
                 else
                 {
-                    cmd5 = new System.Data.OleDb.OleDbCommand("INSERT INTO Asin VALUES(@asin,'20000101')", cn);
-                    System.Data.OleDb.OleDbParameter insAsin = cmd5.Parameters.Add("@asin", System.Data.OleDb.OleDbType.VarChar, 10);
+                    cmdInsAsin = new System.Data.OleDb.OleDbCommand("INSERT INTO Asin VALUES(@asin,'20000101')", cn);
+                    System.Data.OleDb.OleDbParameter insAsin = cmdInsAsin.Parameters.Add("@asin", System.Data.OleDb.OleDbType.VarChar, 10);
                     insAsin.Value = this.textBoxAsin.Text;
-                    cmd5.ExecuteNonQuery();
+                    cmdInsAsin.ExecuteNonQuery();
                 }
 
-                cmd2 = new System.Data.OleDb.OleDbCommand("DELETE FROM kobetuAlert WHERE asin = @asin", cn);
+                cmdDelAlert = new System.Data.OleDb.OleDbCommand("DELETE FROM kobetuAlert WHERE asin = @asin", cn);
 
-                System.Data.OleDb.OleDbParameter delAsin = cmd2.Parameters.Add("@asin", System.Data.OleDb.OleDbType.VarChar, 10);
+                System.Data.OleDb.OleDbParameter delAsin = cmdDelAlert.Parameters.Add("@asin", System.Data.OleDb.OleDbType.VarChar, 10);
                 delAsin.Value = this.textBoxAsin.Text;
 
 
 
-                cmd3 = new System.Data.OleDb.OleDbCommand("INSERT INTO kobetuAlert VALUES(@asin,@newBuyPrice,@usedBuyPrice,@newFbaSaPrice,@usedFbaSaPrice,@kairiSaPrice12,@newBuyPriceFlg,@usedBuyPriceFlg,@newFbaSaPriceFlg,@usedFbaSaPriceFlg,@kairiSaPrice12Flg)", cn);
+                cmdInsAlert = new System.Data.OleDb.OleDbCommand("INSERT INTO kobetuAlert VALUES(@asin,@newBuyPrice,@usedBuyPrice,@newFbaSaPrice,@usedFbaSaPrice,@kairiSaPrice12,@newBuyPriceFlg,@usedBuyPriceFlg,@newFbaSaPriceFlg,@usedFbaSaPriceFlg,@kairiSaPrice12Flg)", cn);
 
-                System.Data.OleDb.OleDbParameter ins1 = cmd3.Parameters.Add("@asin", System.Data.OleDb.OleDbType.VarChar, 10);
-                ins1.Value = this.textBoxAsin.Text;
+                System.Data.OleDb.OleDbParameter asin = cmdInsAlert.Parameters.Add("@asin", System.Data.OleDb.OleDbType.VarChar, 10);
+                asin.Value = this.textBoxAsin.Text;
 
-                System.Data.OleDb.OleDbParameter ins2 = cmd3.Parameters.Add("@newBuyPrice", System.Data.OleDb.OleDbType.Double);
-                ins2.Value = double.Parse(this.textBoxNewBuyPrice.Text);
+                System.Data.OleDb.OleDbParameter newBuyPrice = cmdInsAlert.Parameters.Add("@newBuyPrice", System.Data.OleDb.OleDbType.Double);
+                newBuyPrice.Value = double.Parse(this.textBoxNewBuyPrice.Text);
 
-                System.Data.OleDb.OleDbParameter ins3 = cmd3.Parameters.Add("@usedBuyPrice", System.Data.OleDb.OleDbType.Double);
-                ins3.Value = double.Parse(this.textBoxUsedBuyPrice.Text);
+                System.Data.OleDb.OleDbParameter usedBuyPrice = cmdInsAlert.Parameters.Add("@usedBuyPrice", System.Data.OleDb.OleDbType.Double);
+                usedBuyPrice.Value = double.Parse(this.textBoxUsedBuyPrice.Text);
 
-                System.Data.OleDb.OleDbParameter ins4 = cmd3.Parameters.Add("@newFbaSaPrice", System.Data.OleDb.OleDbType.Double);
-                ins4.Value = double.Parse(this.textBoxNewFbaSaPrice.Text);
+                System.Data.OleDb.OleDbParameter newFbaSaPrice = cmdInsAlert.Parameters.Add("@newFbaSaPrice", System.Data.OleDb.OleDbType.Double);
+                newFbaSaPrice.Value = double.Parse(this.textBoxNewFbaSaPrice.Text);
 
-                System.Data.OleDb.OleDbParameter ins5 = cmd3.Parameters.Add("@usedFbaSaPrice", System.Data.OleDb.OleDbType.Double);
-                ins5.Value = double.Parse(this.textBoxUsedFbaSaPrice.Text);
+                System.Data.OleDb.OleDbParameter usedFbaSaPrice = cmdInsAlert.Parameters.Add("@usedFbaSaPrice", System.Data.OleDb.OleDbType.Double);
+                usedFbaSaPrice.Value = double.Parse(this.textBoxUsedFbaSaPrice.Text);
 
 
-                System.Data.OleDb.OleDbParameter ins6 = cmd3.Parameters.Add("@kairiSaPrice12", System.Data.OleDb.OleDbType.Double);
-                ins6.Value = double.Parse(this.textBoxKairiSaPrice12.Text);
+                System.Data.OleDb.OleDbParameter kairiSaPrice12 = cmdInsAlert.Parameters.Add("@kairiSaPrice12", System.Data.OleDb.OleDbType.Double);
+                kairiSaPrice12.Value = double.Parse(this.textBoxKairiSaPrice12.Text);
 
-                System.Data.OleDb.OleDbParameter ins7 = cmd3.Parameters.Add("@newBuyPriceFlg", System.Data.OleDb.OleDbType.VarChar, 1);
+                System.Data.OleDb.OleDbParameter newBuyPriceFlg = cmdInsAlert.Parameters.Add("@newBuyPriceFlg", System.Data.OleDb.OleDbType.VarChar, 1);
                 if (this.checkBoxNewBuyPrice.Checked)
                 {
-                    ins7.Value = "1";
+                    newBuyPriceFlg.Value = "1";
                 }
                 else
                 {
-                    ins7.Value = "0";
+                    newBuyPriceFlg.Value = "0";
                 }
 
-                System.Data.OleDb.OleDbParameter ins8 = cmd3.Parameters.Add("@usedBuyPriceFlg", System.Data.OleDb.OleDbType.VarChar, 1);
+                System.Data.OleDb.OleDbParameter usedBuyPriceFlg = cmdInsAlert.Parameters.Add("@usedBuyPriceFlg", System.Data.OleDb.OleDbType.VarChar, 1);
                 if (this.checkBoxUsedBuyPrice.Checked)
                 {
-                    ins8.Value = "1";
+                    usedBuyPriceFlg.Value = "1";
                 }
                 else
                 {
-                    ins8.Value = "0";
+                    usedBuyPriceFlg.Value = "0";
                 }
 
-                System.Data.OleDb.OleDbParameter ins9 = cmd3.Parameters.Add("@newFbaSaPriceFlg", System.Data.OleDb.OleDbType.VarChar, 1);
+                System.Data.OleDb.OleDbParameter newFbaSaPriceFlg = cmdInsAlert.Parameters.Add("@newFbaSaPriceFlg", System.Data.OleDb.OleDbType.VarChar, 1);
                 if (this.checkBoxNewFbaSaPrice.Checked)
                 {
-                    ins9.Value = "1";
+                    newFbaSaPriceFlg.Value = "1";
                 }
                 else
                 {
-                    ins9.Value = "0";
+                    newFbaSaPriceFlg.Value = "0";
                 }
 
-                System.Data.OleDb.OleDbParameter ins10 = cmd3.Parameters.Add("@usedFbaSaPriceFlg", System.Data.OleDb.OleDbType.VarChar, 1);
+                System.Data.OleDb.OleDbParameter usedFbaSaPriceFlg = cmdInsAlert.Parameters.Add("@usedFbaSaPriceFlg", System.Data.OleDb.OleDbType.VarChar, 1);
                 if (this.checkBoxUsedFbaSaPrice.Checked)
                 {
-                    ins10.Value = "1";
+                    usedFbaSaPriceFlg.Value = "1";
                 }
                 else
                 {
-                    ins10.Value = "0";
+                    usedFbaSaPriceFlg.Value = "0";
                 }
                 
-                System.Data.OleDb.OleDbParameter ins11 = cmd3.Parameters.Add("@kairiSaPrice12Flg", System.Data.OleDb.OleDbType.VarChar, 1);
+                System.Data.OleDb.OleDbParameter kairiSaPrice12Flg = cmdInsAlert.Parameters.Add("@kairiSaPrice12Flg", System.Data.OleDb.OleDbType.VarChar, 1);
                 if (this.checkBoxKairiSaPrice12.Checked)
                 {
-                    ins11.Value = "1";
+                    kairiSaPrice12Flg.Value = "1";
                 }
                 else
                 {
-                    ins11.Value = "0";
+                    kairiSaPrice12Flg.Value = "0";
                 }
 
-                cmd2.ExecuteNonQuery();
-                cmd3.ExecuteNonQuery();
+                cmdDelAlert.ExecuteNonQuery();
+                cmdInsAlert.ExecuteNonQuery();
 
                 cn.Close();
 
