@@ -317,49 +317,49 @@ namespace Karitori
 
         private void textBoxNewBuyPrice_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8) == false)
+            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b') == false)
                 e.Handled = true;
         }
 
         private void textBoxUsedBuyPrice_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8) == false)
+            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b') == false)
                 e.Handled = true;
         }
 
         private void textBoxNewFbaSaPrice_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8) == false)
+            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b') == false)
                 e.Handled = true;
         }
 
         private void textBoxUsedFbaSaPrice_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8) == false)
+            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b') == false)
                 e.Handled = true;
         }
 
         private void textBoxKairiSaPrice12_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8) == false)
+            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b') == false)
                 e.Handled = true;
         }
 
         private void textBoxSameKairiSaPrice12_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8) == false)
+            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b') == false)
                 e.Handled = true;
         }
 
         private void textBoxKairiSaRate12_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8) == false)
+            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b') == false)
                 e.Handled = true;
         }
 
         private void textBoxSameKairiSaRate12_KeyPress(object sender, KeyPressEventArgs e)
         {
-            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8) == false)
+            if (('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b') == false)
                 e.Handled = true;
         }
 

@@ -177,7 +177,7 @@ namespace Karitori
         private void textBoxAlertNewSu_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 数字キーの入力のみを有効にする
-            if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8)
+            if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b')
             {
             }
             else
@@ -189,7 +189,7 @@ namespace Karitori
         private void textBoxAlertUsedSu_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 数字キーの入力のみを有効にする
-            if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8)
+            if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b')
             {
             }
             else
@@ -201,7 +201,7 @@ namespace Karitori
         private void textBoxAlertAllSu_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 数字キーの入力のみを有効にする
-            if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8)
+            if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b')
             {
             }
             else
@@ -437,7 +437,7 @@ namespace Karitori
         private void textBoxAlertCnt_KeyPress(object sender, KeyPressEventArgs e)
         {
             // 数字キーの入力のみを有効にする
-            if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == 8)
+            if ('0' <= e.KeyChar && e.KeyChar <= '9' || e.KeyChar == '\b')
             {
             }
             else
