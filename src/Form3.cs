@@ -19,8 +19,6 @@ namespace Karitori
 
         private void Form3_Load(object sender, EventArgs e)
         {
-            string[] data = new string[8];
-
             // アプリケーション終了時に保存される設定値を取得する。
             if (Karitori.Properties.Settings.Default.Asin != "")
             {
@@ -31,7 +29,7 @@ namespace Karitori
                 this.textBoxAsin.Text = "";
             }
 
-            data = selectkobetuAlert(Karitori.Properties.Settings.Default.Asin);
+            string[] data = selectkobetuAlert(Karitori.Properties.Settings.Default.Asin);
 
             if (data[0] != "")
             {

@@ -212,11 +212,8 @@ namespace Karitori
 
         private void Form4_Load(object sender, EventArgs e)
         {
-            string[] zentai = new string[6];
-            string[] mail = new string[3];
-
-            zentai = (string[])this.selectZentaiAlert();
-            mail = (string[])this.selectMail();
+            string[] zentai = this.selectZentaiAlert();
+            string[] mail = this.selectMail();
 
             if (zentai[0] != "" && zentai[0] != null)
             {
@@ -448,9 +445,8 @@ namespace Karitori
 
         private void textBoxMail_Leave(object sender, EventArgs e)
         {
-            string MatchedMailAddress = this.textBoxMail.Text;
             string pattern = @"\A[A-Z0-9._%+-]+@[A-Z0-9.-]+\.[A-Z]{2,4}\z";
-            if (Regex.IsMatch(MatchedMailAddress, pattern, RegexOptions.IgnoreCase))
+            if (Regex.IsMatch(this.textBoxMail.Text, pattern, RegexOptions.IgnoreCase))
             {
                 Console.WriteLine("メールアドレスのようです");
             }

@@ -14,8 +14,7 @@ namespace Karitori
         {
             string url = @"http://www.amazon.co.jp/gp/product/" + Karitori.Properties.Settings.Default.ItemURL + @"/&tag=YOUR_ASSOCIATE_TAG";
 
-            Uri RealUri = new Uri(url);
-            this.webBrowser1.Navigate(RealUri);
+            this.webBrowser1.Navigate(new Uri(url));
 
 
         }
