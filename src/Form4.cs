@@ -93,15 +93,15 @@ namespace Karitori
                 }
 
 
-                OleDbParameter ShippingFlg = cm.Parameters.Add("@shippingFlg", OleDbType.VarChar, 1);
+                OleDbParameter shippingFlg = cm.Parameters.Add("@shippingFlg", OleDbType.VarChar, 1);
                 if (this.checkBoxShipping.Checked)
                 {
-                    ShippingFlg.Value = "1";
+                    shippingFlg.Value = "1";
                     Karitori.Properties.Settings.Default.checkBoxShipping = "1";
                 }
                 else
                 {
-                    ShippingFlg.Value = "0";
+                    shippingFlg.Value = "0";
                     Karitori.Properties.Settings.Default.checkBoxShipping = "0";
 
                 }
